@@ -415,6 +415,39 @@ public class GetAdisErrorDescResponseBody
 
 #region Сервис для отображения навигационной карты
 
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.ServiceModel.ServiceContractAttribute(Namespace = "http://namenav", ConfigurationName = "ServiceSoap")]
+public interface ServiceSoap
+{
+    /// <remarks/>
+    [System.ServiceModel.OperationContractAttribute(Action = "http://namenav/sendNotice", ReplyAction = "*")]
+    bool sendNotice(int id, int state, int errorCode);
+
+    /// <remarks/>
+    [System.ServiceModel.OperationContractAttribute(Action = "http://namenav/AddAdisUser", ReplyAction = "*")]
+    long AddAdisUser(int pIntDeviceID);
+
+    /// <remarks/>
+    [System.ServiceModel.OperationContractAttribute(Action = "http://namenav/SendMessage", ReplyAction = "*")]
+    SendMessageResponse SendMessage(SendMessageRequest request);
+
+    /// <remarks/>
+    [System.ServiceModel.OperationContractAttribute(Action = "http://namenav/ClearMap", ReplyAction = "*")]
+    bool ClearMap(int pArmNumber);
+
+    /// <remarks/>
+    [System.ServiceModel.OperationContractAttribute(Action = "http://namenav/ViewAddress", ReplyAction = "*")]
+    ViewAddressResponse ViewAddress(ViewAddressRequest request);
+
+    /// <remarks/>
+    [System.ServiceModel.OperationContractAttribute(Action = "http://namenav/ViewCar", ReplyAction = "*")]
+    bool ViewCar(int gpsImei, int ambulanceTeamID, int workStationID, int viewPriority);
+
+    /// <remarks/>
+    [System.ServiceModel.OperationContractAttribute(Action = "http://namenav/GetAdisErrorDesc", ReplyAction = "*")]
+    GetAdisErrorDescResponse GetAdisErrorDesc(GetAdisErrorDescRequest request);
+}
+
 [System.Diagnostics.DebuggerStepThrough()]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
 public class ServiceSoapClient : System.ServiceModel.ClientBase<ServiceSoap>, ServiceSoap

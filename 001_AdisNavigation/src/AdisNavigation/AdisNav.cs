@@ -1,3 +1,5 @@
+using AGEventsReceiver.ADISNavigationService;
+
 namespace AdisNavigation
 {
     using System;
@@ -18,7 +20,7 @@ namespace AdisNavigation
     /// <summary>
     /// Сводное описание для AdisNav
     /// </summary>
-    [WebService(Namespace="http://dispatch.example/")]
+    [WebService(Namespace="http://navservice.example/")]
     [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
     [System.ComponentModel.ToolboxItem(false)]
     public class AdisNav : System.Web.Services.WebService, ServiceSoap
@@ -92,6 +94,7 @@ namespace AdisNavigation
         [WebMethod]
         public bool sendNotice(int id, int state, int errorCode)
         {
+            Load();
             ADISService.AdisPortTypeClient Client = CreateAdisClient();
             int ResultState = (state < 10) ? 1 : 0;
             string ErrorDesc = Client.getErrorDesc(errorCode);
@@ -118,7 +121,7 @@ namespace AdisNavigation
         [WebMethod]
         public long AddAdisUser(int pIntDeviceID)
         {
-            return 1;
+            return CreateAdisClient().userAdd(pIntDeviceID.ToString());
         }
 
         [WebMethod]
@@ -147,7 +150,7 @@ namespace AdisNavigation
         [WebMethod]
         public GetAdisErrorDescResponse GetAdisErrorDesc(GetAdisErrorDescRequest request)
         {
-            return new GetAdisErrorDescResponse(new GetAdisErrorDescResponseBody("0"));
+            return new GetAdisErrorDescResponse(new GetAdisErrorDescResponseBody(CreateAdisClient().getErrorDesc(request.Body.pIntCode)));
         }
 
         [WebMethod]
@@ -192,7 +195,7 @@ namespace AdisNavigation
                 string[] Message = File.ReadAllLines(FileName, Encoding.GetEncoding(1251));
                 File.Delete(FileName);
                 string UserName = System.IO.Path.GetDirectoryName(FileName);
-                UserName = UserName.Substring(UserName.LastIndexOf('\\')+1,UserName.Length - UserName.LastIndexOf('\\')-1);
+                UserName = UserName.Substring(UserName.LastIndexOf(System.IO.Path.DirectorySeparatorChar)+1,UserName.Length - UserName.LastIndexOf(System.IO.Path.DirectorySeparatorChar)-1);
                 int Unum;
                 if (!Int32.TryParse(UserName, out Unum))
                     return;
@@ -278,8 +281,8 @@ namespace AdisNavigation
             try
             {
                 string BasePath = System.IO.Path.GetFullPath(String.IsNullOrEmpty(AGServerPath) ? "." : AGServerPath);
-                if (!BasePath.EndsWith("\\"))
-                    BasePath += "\\";
+                if (!BasePath.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()))
+                    BasePath += System.IO.Path.DirectorySeparatorChar;
                 string FullName = System.IO.Path.GetFullPath(FileName);
                 return FullName.StartsWith(BasePath, StringComparison.OrdinalIgnoreCase);
             }

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="AdisNav.cs" Class="AdisNavigation.AdisNav" %>
