@@ -13,13 +13,14 @@ stop() {
         [ -f $RUN/$name ] && kill "$(cat $RUN/$name)" 2>/dev/null || true
         rm -f $RUN/$name
     done
+    [ -f $RUN/postgresql.started ] && pg_ctlcluster 15 main stop && rm $RUN/postgresql.started || true
 }
 if [ "$1" = stop ]; then stop; exit 0; fi
 stop
 mkdir -p $RUN/nginx-temp $RUN/AGServer/Conf
 ln -sfn "$WEBROOT" $RUN/www
 
-pg_ctlcluster 15 main start >/dev/null 2>&1 || pg_ctlcluster 15 main status >/dev/null
+pg_ctlcluster 15 main status > /dev/null || { pg_ctlcluster 15 main start; touch $RUN/postgresql.started; }
 psql_pg() { su postgres -c "psql -v ON_ERROR_STOP=1 -qtA $*"; }
 [ "$(psql_pg "-c \"SELECT 1 FROM pg_roles WHERE rolname = 'adisnav'\"")" = 1 ] ||
     psql_pg "-c \"CREATE ROLE adisnav LOGIN PASSWORD 'adisnav'\""
