@@ -113,9 +113,6 @@ namespace AdisNavigation.DataSet1TableAdapters {
                 }
                 return this._connection;
             }
-            set {
-                this._connection = value;
-            }
         }
         
         internal NpgsqlTransaction Transaction { get; set; }
