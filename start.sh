@@ -35,8 +35,8 @@ echo $! > $RUN/fastcgi.pid
 nginx -p $RUN/ -e $RUN/nginx-error.log -c "$PWD/conf/nginx.conf"
 
 for i in $(seq 60); do
-    curl -sf "$URL?wsdl" > /dev/null && break
+    curl -sf "$URL?wsdl" > /dev/null && { echo "AdisNav: $URL"; exit 0; }
     sleep 1
 done
-curl -sf "$URL?wsdl" > /dev/null || { echo "AdisNav did not answer; see $RUN/*.log" >&2; exit 1; }
-echo "AdisNav: $URL"
+echo "AdisNav did not answer; see $RUN/*.log" >&2
+exit 1
