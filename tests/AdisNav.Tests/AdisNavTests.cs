@@ -51,6 +51,17 @@ namespace AdisNav.Tests
             Assert.Equal(count, Backend.Query("SELECT count(*) FROM MessagesList"));
             Assert.Equal(files, Directory.GetFiles(conf, "*", SearchOption.AllDirectories));
         }
+
+        [Fact]
+        public void ServiceSoapClientReachesTheSameSendMessageThroughTheSvc()
+        {
+            int device = Backend.NewNumber();
+            int id = new ServiceSoapClient("ServiceSoap").SendMessage(device.ToString(), "1", "NUMV", "NGOD", "CITY", "ULIC", "DOM", "KVAR", "ETAJ", "PODZ",
+                "KODP", "POVD", "VOZR", "POL", "DPRM", "TPRM", "LINE", "TPER", "Иванов", "COMM");
+
+            Assert.True(id > 0);
+            Assert.Equal(Expected(id, "Иванов"), Backend.ReadAtc(device));
+        }
     }
 
     public class SendNoticeTests
