@@ -53,6 +53,18 @@ namespace AdisNav.Tests
         }
 
         [Fact]
+        public void EachCallGivesItsDatabaseConnectionBack()
+        {
+            string sql = "SELECT count(*) FROM pg_stat_activity WHERE usename = 'adisnav'";
+            Backend.SendMessage(Backend.NewNumber().ToString(), "Иванов");
+            object count = Backend.Query(sql);
+
+            for (int i = 0; i < 3; i++)
+                Backend.SendMessage(Backend.NewNumber().ToString(), "Иванов");
+            Assert.Equal(count, Backend.Query(sql));
+        }
+
+        [Fact]
         public void ServiceSoapClientReachesTheSameSendMessageThroughTheSvc()
         {
             int device = Backend.NewNumber();

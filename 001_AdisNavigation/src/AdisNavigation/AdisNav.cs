@@ -87,6 +87,12 @@ namespace AdisNavigation
                 {
                     fs.Close();
                 }
+                throw;
+            }
+            finally
+            {
+                if (MesAdapter != null)
+                    MesAdapter.Connection.Close();
             }
             return new SendMessageResponse(new SendMessageResponseBody((int)MessID));
         }
@@ -98,6 +104,7 @@ namespace AdisNavigation
             ADISService.AdisPortTypeClient Client = CreateAdisClient();
             int ResultState = (state < 10) ? 1 : 0;
             string ErrorDesc = Client.getErrorDesc(errorCode);
+            Client.Close();
             string Message = "DISPLAY="+ErrorDesc+";";
             int? ID;
             if (ResultState == 0)
@@ -203,9 +210,9 @@ namespace AdisNavigation
                 {
                     Regex rg = new Regex(@"\[(.+?)\]\s+\[(\S+?);(\S+?);(\S+?);(\S+?)\](.+)", RegexOptions.None);
                     Match m = rg.Match(s);
-                    if (m.Success)
+                    int MsgID;
+                    if (m.Success && Int32.TryParse(m.Groups[5].Value, out MsgID))
                     {
-                        int MsgID = Int32.Parse(m.Groups[5].Value);
                         string Result = m.Groups[6].Value;
                         string ResultState = "0";
                         ADISService.AdisPortTypeClient Client = CreateAdisClient();
@@ -240,6 +247,7 @@ namespace AdisNavigation
                             StateAdapter = new DataSet1TableAdapters.StatesListTableAdapter();
                             StateAdapter.InsertNewState(Cur_ID, Unum, Result, DateTime.Now);
                         }
+                        Client.Close();
                     }
                 }
             }
@@ -303,7 +311,10 @@ namespace AdisNavigation
                 OutGoingMessagePath = AGServerPath + "Conf\\";
                 MessageMask = ConfigurationManager.AppSettings["MessageMask"];
             }
-            catch { }
+            catch (Exception e)
+            {
+                throw new ConfigurationErrorsException("The AGDirectory setting is missing or empty", e);
+            }
         }
 
         private void SendMessageToDisplay(int DeviceID, string Message)
