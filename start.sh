@@ -5,7 +5,7 @@
 set -e
 cd "$(dirname "$0")"
 RUN=/tmp/adisnav
-WEBROOT=$PWD/001_AdisNavigation/src/AdisNavigation
+WEBROOT=$PWD/AdisNavigation
 URL=http://127.0.0.1:8090/AdisNav.asmx
 
 stop() {
