@@ -56,9 +56,8 @@ namespace AdisNavigation
                 
                 SendMessageRequestBody Body = request.Body;
                 int UserName;
-                bool CanParsed = Int32.TryParse(Body.user_name,out UserName);
                 
-                if (CanParsed)
+                if (Int32.TryParse(Body.user_name, out UserName))
                 {   
                     MesAdapter = new DataSet1TableAdapters.MessagesListTableAdapter();
                     if (MesAdapter.Connection.State != System.Data.ConnectionState.Open)
@@ -74,13 +73,12 @@ namespace AdisNavigation
                     MesAdapter.UpdateMessageByID(Message, MessID);
                 }
             }
-            catch (Exception msg)
+            catch (Exception ex)
             {
                 FileStream fs = File.Create("C:\\1.txt");
                 try
                 {
-                    string Message = msg.Message;
-                    byte[] data_out = Encoding.Convert(Encoding.Default, Encoding.GetEncoding(1251), Encoding.Default.GetBytes(Message));
+                    byte[] data_out = Encoding.Convert(Encoding.Default, Encoding.GetEncoding(1251), Encoding.Default.GetBytes(ex.Message));
                     fs.Write(data_out, 0, data_out.Length);
                 }
                 finally
